@@ -1,0 +1,154 @@
+using System;
+
+namespace MQAPI
+{
+	[Serializable()]
+	public class SupplyAcceptOB
+	{
+		#region Create By Codesmith
+        private string m_SourceNode;
+        private string m_DestinationNode;
+        private string m_SXBM;
+        private string m_SerialNO;
+        private string m_Password;
+        private int m_SJBBH;
+        private string m_SPSXBH;
+        private string m_SPSXZXBH;
+        private string m_YXTYWLSH;
+        private string m_SLDWCBRXM;
+        private string m_BJSLJTDD;
+        private System.DateTime m_BJSJ;
+        private string m_BJCLQD;
+        private string m_PHD;
+        private string m_BZ;
+        private string m_BYZDA;
+        private string m_BYZDB;
+        private string m_BYZDC;
+        private System.DateTime m_BYZDD;
+		#endregion
+		#region Create By Hand
+
+		public override string ToString()
+		{
+			return base.ToString ();
+		}
+		#endregion
+
+		#region Define Public Properties
+        public string SourceNode
+        {
+            get { return m_SourceNode; }
+            set { m_SourceNode = value; }
+        }
+
+        public string DestinationNode
+		{
+            get { return m_DestinationNode; }
+            set { m_DestinationNode = value; }
+		}
+		
+        public string SXBM
+        {
+            get { return m_SXBM; }
+            set { m_SXBM = value; }
+        }
+        
+        public string SerialNO
+		{
+            get { return m_SerialNO; }
+            set { m_SerialNO = value; }
+		}
+
+        public string Password
+		{
+            get { return m_Password; }
+            set { m_Password = value; }
+		}
+
+        public int SJBBH
+		{
+            get { return m_SJBBH; }
+            set { m_SJBBH = value; }
+		}
+	
+        public string SPSXBH
+		{
+            get { return m_SPSXBH; }
+            set { m_SPSXBH = value; }
+		}
+
+        public string SPSXZXBH
+		{
+            get { return m_SPSXZXBH; }
+            set { m_SPSXZXBH = value; }
+		}
+
+        public string YXTYWLSH
+		{
+            get { return m_YXTYWLSH; }
+            set { m_YXTYWLSH = value; }
+		}
+
+        public string SLDWCBRXM
+		{
+            get { return m_SLDWCBRXM; }
+            set { m_SLDWCBRXM = value; }
+		}
+
+        public string BJSLJTDD
+		{
+            get { return m_BJSLJTDD; }
+            set { m_BJSLJTDD = value; }
+		}
+
+        public System.DateTime BJSJ
+        {
+            get { return m_BJSJ; }
+            set { m_BJSJ = value; }
+        }
+
+        public string BJCLQD
+		{
+            get { return m_BJCLQD; }
+            set { m_BJCLQD = value; }
+		}
+
+        public string PHD
+		{
+            get { return m_PHD; }
+            set { m_PHD = value; }
+		}
+
+        public string BZ
+		{
+            get { return m_BZ; }
+            set { m_BZ = value; }
+		}
+
+        public string BYZDA
+		{
+            get { return m_BYZDA; }
+            set { m_BYZDA = value; }
+		}
+
+        public string BYZDB
+		{
+            get { return m_BYZDB; }
+            set { m_BYZDB = value; }
+		}
+
+        public string BYZDC
+		{
+            get { return m_BYZDC; }
+            set { m_BYZDC = value; }
+		}
+
+        public System.DateTime BYZDD
+        {
+            get { return m_BYZDD; }
+            set { m_BYZDD = value; }
+        }		
+
+		#endregion
+	}
+}
