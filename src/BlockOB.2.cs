@@ -16,7 +16,7 @@ namespace MQAPI
     /// property changes.
     /// </summary>
     [Serializable]
-    public class BlockOB
+    public partial class BlockOB
     {
         /// <summary>
         /// BlockOB, CompleteOB, SupplyOB, ResumeOB and WSSB open with these same nine header fields
@@ -84,6 +84,7 @@ namespace MQAPI
         /// <summary>
         /// Each property is a direct get/set over its m_ field with no validation, so null, empty
         /// or out-of-range values are accepted and read back unchanged.
+        /// 源节点
         /// </summary>
         public string SourceNode
         {
@@ -96,6 +97,9 @@ namespace MQAPI
                 m_SourceNode = value;
             }
         }
+        /// <summary>
+        /// 目标节点
+        /// </summary>
         public string DestinationNode
         {
             get
@@ -107,6 +111,9 @@ namespace MQAPI
                 m_DestinationNode = value;
             }
         }
+        /// <summary>
+        /// 事项编码
+        /// </summary>
         public string SXBM
         {
             get
@@ -118,6 +125,9 @@ namespace MQAPI
                 m_SXBM = value;
             }
         }
+        /// <summary>
+        /// 统一查询号码
+        /// </summary>
         public string SerialNO
         {
             get
@@ -129,6 +139,9 @@ namespace MQAPI
                 m_SerialNO = value;
             }
         }
+        /// <summary>
+        /// 查询密码
+        /// </summary>
         public string Password
         {
             get
@@ -140,6 +153,9 @@ namespace MQAPI
                 m_Password = value;
             }
         }
+        /// <summary>
+        /// 数据包版本号
+        /// </summary>
         public int SJBBH
         {
             get
@@ -173,6 +189,9 @@ namespace MQAPI
                 m_SPSXZXBH = value;
             }
         }
+        /// <summary>
+        /// 原系统业务流水号
+        /// </summary>
         public string YXTYWLSH
         {
             get
@@ -184,6 +203,9 @@ namespace MQAPI
                 m_YXTYWLSH = value;
             }
         }
+        /// <summary>
+        /// 序号
+        /// </summary>
         public int XH
         {
             get
@@ -195,6 +217,9 @@ namespace MQAPI
                 m_XH = value;
             }
         }
+        /// <summary>
+        /// 特别程序种类
+        /// </summary>
         public string TBCXZL
         {
             get
@@ -206,6 +231,9 @@ namespace MQAPI
                 m_TBCXZL = value;
             }
         }
+        /// <summary>
+        /// 特别程序种类名称
+        /// </summary>
         public string TBCXZLMC
         {
             get
@@ -217,6 +245,9 @@ namespace MQAPI
                 m_TBCXZLMC = value;
             }
         }
+        /// <summary>
+        /// 特别程序开始日期
+        /// </summary>
         public DateTime TBCXKSRQ
         {
             set
@@ -228,6 +259,9 @@ namespace MQAPI
                 return m_TBCXKSRQ;
             }
         }
+        /// <summary>
+        /// 特别程序批准人
+        /// </summary>
         public string TBCXPZR
         {
             set
@@ -239,6 +273,9 @@ namespace MQAPI
                 return m_TBCXPZR;
             }
         }
+        /// <summary>
+        /// 特别程序批准人电话
+        /// </summary>
         public string TBCXPZRDH
         {
             set
@@ -250,6 +287,9 @@ namespace MQAPI
                 return m_TBCXPZRDH;
             }
         }
+        /// <summary>
+        /// 特别程序批准人手机
+        /// </summary>
         public string TBCXPZRSJ
         {
             set
@@ -261,6 +301,9 @@ namespace MQAPI
                 return m_TBCXPZRSJ;
             }
         }
+        /// <summary>
+        /// 特别程序启动理由或依据
+        /// </summary>
         public string TBCXQDLYHYJ
         {
             get
@@ -272,6 +315,9 @@ namespace MQAPI
                 m_TBCXQDLYHYJ = value;
             }
         }
+        /// <summary>
+        /// /申请内容
+        /// </summary>
         public string SQNR
         {
             set
@@ -283,6 +329,9 @@ namespace MQAPI
                 return m_SQNR;
             }
         }
+        /// <summary>
+        /// 特别程序顺序
+        /// </summary>
         public int TBCXSX
         {
             set
@@ -294,6 +343,9 @@ namespace MQAPI
                 return m_TBCXSX;
             }
         }
+        /// <summary>
+        /// 特别程序顺序单位
+        /// </summary>
         public string TBCXSXDW
         {
             set
@@ -306,6 +358,9 @@ namespace MQAPI
             }
         }
         // 批号点
+        /// <summary>
+        /// 审批环节代码
+        /// </summary>
         public string PHD
         {
             set
@@ -317,6 +372,9 @@ namespace MQAPI
                 return m_PHD;
             }
         }
+        /// <summary>
+        /// 备注
+        /// </summary>
         public string BZ
         {
             get
@@ -328,6 +386,9 @@ namespace MQAPI
                 m_BZ = value;
             }
         }
+        /// <summary>
+        /// 备用字符型字段A
+        /// </summary>
         public string BYZDA
         {
             set
@@ -339,6 +400,9 @@ namespace MQAPI
                 return m_BYZDA;
             }
         }
+        /// <summary>
+        /// 备用字符型字段B
+        /// </summary>
         public string BYZDB
         {
             get
@@ -350,6 +414,9 @@ namespace MQAPI
                 m_BYZDB = value;
             }
         }
+        /// <summary>
+        /// 备用字符型字段C
+        /// </summary>
         public string BYZDC
         {
             get
@@ -361,6 +428,9 @@ namespace MQAPI
                 m_BYZDC = value;
             }
         }
+        /// <summary>
+        /// 备用日期型字段D
+        /// </summary>
         public DateTime BYZDD
         {
             get

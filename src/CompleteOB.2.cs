@@ -15,7 +15,7 @@ namespace MQAPI
     /// attachment.
     /// </summary>
     [Serializable]
-    public class CompleteOB
+    public partial class CompleteOB
     {
         /// <summary>
         /// The header is identical to BlockOB's in names and types, but the classes share no base
@@ -73,6 +73,9 @@ namespace MQAPI
         private string m_BYZDC; //备用字段
         private DateTime m_BYZDD; //20111201新增
 
+        /// <summary>
+        /// 源节点
+        /// </summary>
         public string SourceNode
         {
             get
@@ -84,6 +87,9 @@ namespace MQAPI
                 m_SourceNode = value;
             }
         }
+        /// <summary>
+        /// 目标节点
+        /// </summary>
         public string DestinationNode
         {
             get
@@ -95,6 +101,9 @@ namespace MQAPI
                 m_DestinationNode = value;
             }
         }
+        /// <summary>
+        /// 事项编码
+        /// </summary>
         public string SXBM
         {
             get
@@ -106,6 +115,9 @@ namespace MQAPI
                 m_SXBM = value;
             }
         }
+        /// <summary>
+        /// 统一查询号码
+        /// </summary>
         public string SerialNO
         {
             get
@@ -117,6 +129,9 @@ namespace MQAPI
                 m_SerialNO = value;
             }
         }
+        /// <summary>
+        /// 查询密码
+        /// </summary>
         public string Password
         {
             get
@@ -128,6 +143,9 @@ namespace MQAPI
                 m_Password = value;
             }
         }
+        /// <summary>
+        /// 数据包版本号
+        /// </summary>
         public int SJBBH
         {
             get
@@ -161,6 +179,9 @@ namespace MQAPI
                 m_SPSXZXBH = value;
             }
         }
+        /// <summary>
+        /// 原系统业务流水号
+        /// </summary>
         public string YXTYWLSH
         {
             get
@@ -172,6 +193,9 @@ namespace MQAPI
                 m_YXTYWLSH = value;
             }
         }
+        /// <summary>
+        /// 办结机关组织机构代码
+        /// </summary>
         public string BJJGZZJGDM
         {
             get
@@ -183,6 +207,9 @@ namespace MQAPI
                 m_BJJGZZJGDM = value;
             }
         }
+        /// <summary>
+        /// 办结机关名称
+        /// </summary>
         public string BJJGMC
         {
             get
@@ -194,6 +221,9 @@ namespace MQAPI
                 m_BJJGMC = value;
             }
         }
+        /// <summary>
+        /// 办结时间
+        /// </summary>
         public DateTime BJSJ
         {
             set
@@ -205,6 +235,9 @@ namespace MQAPI
                 return m_BJSJ;
             }
         }
+        /// <summary>
+        /// 办结结果
+        /// </summary>
         public string BJJG
         {
             set
@@ -216,6 +249,9 @@ namespace MQAPI
                 return m_BJJG;
             }
         }
+        /// <summary>
+        /// 办理结果描述
+        /// </summary>
         public string BLJGMS
         {
             set
@@ -227,6 +263,9 @@ namespace MQAPI
                 return m_BLJGMS;
             }
         }
+        /// <summary>
+        /// 作废退回原因
+        /// </summary>
         public string ZFTHYY
         {
             get
@@ -238,6 +277,9 @@ namespace MQAPI
                 m_ZFTHYY = value;
             }
         }
+        /// <summary>
+        /// 证件名称
+        /// </summary>
         public string ZJMC
         {
             get
@@ -249,6 +291,9 @@ namespace MQAPI
                 m_ZJMC = value;
             }
         }
+        /// <summary>
+        /// 证件编号
+        /// </summary>
         public string ZJBH
         {
             set
@@ -260,6 +305,9 @@ namespace MQAPI
                 return m_ZJBH;
             }
         }
+        /// <summary>
+        /// 证件有效期限
+        /// </summary>
         public string ZJYXQX
         {
             get
@@ -271,6 +319,9 @@ namespace MQAPI
                 m_ZJYXQX = value;
             }
         }
+        /// <summary>
+        /// 发证/盖章单位
+        /// </summary>
         public string FZDW
         {
             get
@@ -285,6 +336,7 @@ namespace MQAPI
         /// <summary>
         /// Get and set pass the float through unchanged; any rounding already happened when the
         /// caller's value became a float.
+        /// 收费金额
         /// </summary>
         public float SFJE
         {
@@ -297,6 +349,9 @@ namespace MQAPI
                 return m_SFJE;
             }
         }
+        /// <summary>
+        /// 金额单位代码
+        /// </summary>
         public string JEDWDM
         {
             get
@@ -309,6 +364,9 @@ namespace MQAPI
             }
         }
         // 批号点
+        /// <summary>
+        /// 审批环节代码
+        /// </summary>
         public string PHD
         {
             set
@@ -335,6 +393,9 @@ namespace MQAPI
                 return m_ZJFJ;
             }
         }
+        /// <summary>
+        /// 备注
+        /// </summary>
         public string BZ
         {
             get
@@ -346,6 +407,9 @@ namespace MQAPI
                 m_BZ = value;
             }
         }
+        /// <summary>
+        /// 备用字符型字段A
+        /// </summary>
         public string BYZDA
         {
             set
@@ -357,6 +421,9 @@ namespace MQAPI
                 return m_BYZDA;
             }
         }
+        /// <summary>
+        /// 备用字符型字段B
+        /// </summary>
         public string BYZDB
         {
             get
@@ -368,6 +435,9 @@ namespace MQAPI
                 m_BYZDB = value;
             }
         }
+        /// <summary>
+        /// 备用字符型字段C
+        /// </summary>
         public string BYZDC
         {
             get
@@ -379,6 +449,9 @@ namespace MQAPI
                 m_BYZDC = value;
             }
         }
+        /// <summary>
+        /// 备用日期型字段D
+        /// </summary>
         public DateTime BYZDD
         {
             get

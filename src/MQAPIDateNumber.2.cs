@@ -10,7 +10,7 @@ namespace MQAPI
     /// Marked [Serializable], so its three private fields are what a formatter writes.
     /// </summary>
     [Serializable]
-    public class MQAPIDateNumber
+    public partial class MQAPIDateNumber
     {
         // 节点标识
         private string m_SourceNode;
@@ -22,6 +22,10 @@ namespace MQAPI
         private string m_MaxNumber;
 
         // 节点标识
+        /// <summary>
+        /// 当前节点
+        /// </summary>
+        /// <returns></returns>
         public string SourceNode
         {
             get
@@ -35,6 +39,10 @@ namespace MQAPI
         }
 
         // 日期
+        /// <summary>
+        /// 时间
+        /// </summary>
+        /// <returns></returns>
         public DateTime DateTime
         {
             get
@@ -48,6 +56,10 @@ namespace MQAPI
         }
 
         // 最大流水号
+        /// <summary>
+        /// 总次数;
+        /// </summary>
+        /// <returns></returns>
         public string MaxNumber
         {
             // A string, not a number; ordinal string comparison puts "9" after "10".

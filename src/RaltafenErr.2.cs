@@ -9,7 +9,7 @@ using System.IO;
 
 namespace MQAPI
 {
-    public class RaltafenErr
+    public partial class RaltafenErr
     {
         public string strErrMessage;
         private string strfilePath;
@@ -30,6 +30,9 @@ namespace MQAPI
             {
                 Directory.CreateDirectory(strfile);
             }
+            Gov.Datacenter.YYMessages.DataCenterMessageSender 
+                datacenterMessageSender = new Gov.Datacenter.YYMessages.DataCenterMessageSender(strPath);
+            datacenterMessageSender.LogID = LogID;
         }
 
         // 对字符串进行截取
@@ -64,8 +67,14 @@ namespace MQAPI
         }
 
         // 记录出错信息
+        /// <summary>
+        /// 新版委局API错误信息管理类，增加错误信息
+        /// </summary>
+        /// <param name="Errmessage">错误信息</param>
         public void AddErrorMessage(string Errmessage)
         {
+            Gov.Datacenter.YYMessages.DataCenterMessageSender.WriteErrorLog(Errmessage);
+            queueErr.Enqueue(Errmessage);
             // ToLongDateString follows the current culture, so there is one file per day, named in
             // the regional long-date format.
             string strFileName = "ErrMessage_";

@@ -6,7 +6,7 @@ namespace MQAPI
     /// <summary>
     /// 错误信息管控
     /// </summary>
-    public class RaltafenErr
+    public partial class RaltafenErr
     {
         
         /// <summary>
@@ -19,24 +19,6 @@ namespace MQAPI
 
         // 正确信息队列
         Queue queueInfo = Queue.Synchronized(new Queue());
-
-        public RaltafenErr(String strPath)
-        {
-            Gov.Datacenter.YYMessages.DataCenterMessageSender 
-                datacenterMessageSender = new Gov.Datacenter.YYMessages.DataCenterMessageSender(strPath);
-            datacenterMessageSender.LogID = LogID;
-        }
-
-        /// <summary>
-        /// 新版委局API错误信息管理类，增加错误信息
-        /// </summary>
-        /// <param name="str">错误信息</param>
-        public  void AddErrorMessage(String str)
-        {
-            Gov.Datacenter.YYMessages.DataCenterMessageSender.WriteErrorLog(str);
-            
-          
-         }
 
         /// <summary>
         /// 输出队列中的错误信息
@@ -60,6 +42,10 @@ namespace MQAPI
         /// <param name="str"></param>
         public void AddInfo(string str)
         {
+            InfoOB info = new InfoOB();
+            info.Info = str;
+            info.DateTime = DateTime.Now;
+            queueInfo.Enqueue(info);
         }
 
         /// <summary>
@@ -68,7 +54,11 @@ namespace MQAPI
         /// <returns></returns>
         public InfoOB OutInfo()
         {
-            return null;
+            if (queueInfo.Count == 0)
+            {
+                return null;
+            }
+            return (InfoOB)queueInfo.Dequeue();
         }
     }
 }

@@ -13,7 +13,7 @@ namespace MQAPI
     /// stable when this class is edited.
     /// </summary>
     [Serializable]
-    public class ResumeOB
+    public partial class ResumeOB
     {
         /// <summary>
         /// The header is identical to BlockOB's in names, types and order.
@@ -57,6 +57,9 @@ namespace MQAPI
         private string m_BYZDC; //备用字段
         private DateTime m_BYZDD; //20111201新增
 
+        /// <summary>
+        /// 源节点
+        /// </summary>
         public string SourceNode
         {
             get
@@ -68,6 +71,9 @@ namespace MQAPI
                 m_SourceNode = value;
             }
         }
+        /// <summary>
+        /// 目标节点
+        /// </summary>
         public string DestinationNode
         {
             get
@@ -79,6 +85,9 @@ namespace MQAPI
                 m_DestinationNode = value;
             }
         }
+        /// <summary>
+        /// 事项编码
+        /// </summary>
         public string SXBM
         {
             get
@@ -90,6 +99,9 @@ namespace MQAPI
                 m_SXBM = value;
             }
         }
+        /// <summary>
+        /// 统一查询号码
+        /// </summary>
         public string SerialNO
         {
             get
@@ -101,6 +113,9 @@ namespace MQAPI
                 m_SerialNO = value;
             }
         }
+        /// <summary>
+        /// 查询密码
+        /// </summary>
         public string Password
         {
             get
@@ -112,6 +127,9 @@ namespace MQAPI
                 m_Password = value;
             }
         }
+        /// <summary>
+        /// 数据包版本号
+        /// </summary>
         public int SJBBH
         {
             get
@@ -145,6 +163,9 @@ namespace MQAPI
                 m_SPSXZXBH = value;
             }
         }
+        /// <summary>
+        /// 原系统业务流水号
+        /// </summary>
         public string YXTYWLSH
         {
             get
@@ -156,6 +177,9 @@ namespace MQAPI
                 m_YXTYWLSH = value;
             }
         }
+        /// <summary>
+        /// 序号
+        /// </summary>
         public int XH
         {
             get
@@ -167,6 +191,9 @@ namespace MQAPI
                 m_XH = value;
             }
         }
+        /// <summary>
+        /// 特别程序结果
+        /// </summary>
         public string TBCXJG
         {
             get
@@ -178,6 +205,9 @@ namespace MQAPI
                 m_TBCXJG = value;
             }
         }
+        /// <summary>
+        /// 结果产生日期
+        /// </summary>
         public DateTime JGCSRQ
         {
             get
@@ -189,6 +219,9 @@ namespace MQAPI
                 m_JGCSRQ = value;
             }
         }
+        /// <summary>
+        /// 特别程序结束日期
+        /// </summary>
         public DateTime TBCXJSRQ
         {
             get
@@ -203,6 +236,7 @@ namespace MQAPI
         /// <summary>
         /// The value is returned exactly as set; no number parsing happens, so non-numeric text is
         /// kept too.
+        /// 特别程序收费金额
         /// </summary>
         public string TBCXSFJE
         {
@@ -216,6 +250,9 @@ namespace MQAPI
             }
         }
         // 批号点
+        /// <summary>
+        /// 审批环节代码
+        /// </summary>
         public string PHD
         {
             set
@@ -227,6 +264,9 @@ namespace MQAPI
                 return m_PHD;
             }
         }
+        /// <summary>
+        /// 备注
+        /// </summary>
         public string BZ
         {
             get
@@ -238,6 +278,9 @@ namespace MQAPI
                 m_BZ = value;
             }
         }
+        /// <summary>
+        /// 备用字符型字段A
+        /// </summary>
         public string BYZDA
         {
             set
@@ -249,6 +292,9 @@ namespace MQAPI
                 return m_BYZDA;
             }
         }
+        /// <summary>
+        /// 备用字符型字段B
+        /// </summary>
         public string BYZDB
         {
             get
@@ -260,6 +306,9 @@ namespace MQAPI
                 m_BYZDB = value;
             }
         }
+        /// <summary>
+        /// 备用字符型字段C
+        /// </summary>
         public string BYZDC
         {
             get
@@ -271,6 +320,9 @@ namespace MQAPI
                 m_BYZDC = value;
             }
         }
+        /// <summary>
+        /// 备用日期型字段D
+        /// </summary>
         public DateTime BYZDD
         {
             get

@@ -14,7 +14,7 @@ namespace MQAPI
     /// BlockOB's even where the shared fields match.
     /// </summary>
     [Serializable]
-    public class SubmitOB
+    public partial class SubmitOB
     {
         /// <summary>
         /// The header matches BlockOB's field for field, except that m_SPBZH sits between the
@@ -63,6 +63,7 @@ namespace MQAPI
         /// <summary>
         /// All properties are plain pass-throughs; whether get or set comes first varies between
         /// them and has no effect.
+        /// 源节点
         /// </summary>
         public string SourceNode
         {
@@ -75,6 +76,9 @@ namespace MQAPI
                 m_SourceNode = value;
             }
         }
+        /// <summary>
+        /// 目标节点
+        /// </summary>
         public string DestinationNode
         {
             get
@@ -86,6 +90,9 @@ namespace MQAPI
                 m_DestinationNode = value;
             }
         }
+        /// <summary>
+        /// 事项编码
+        /// </summary>
         public string SXBM
         {
             get
@@ -97,6 +104,9 @@ namespace MQAPI
                 m_SXBM = value;
             }
         }
+        /// <summary>
+        /// 统一查询号码
+        /// </summary>
         public string SerialNO
         {
             get
@@ -108,6 +118,9 @@ namespace MQAPI
                 m_SerialNO = value;
             }
         }
+        /// <summary>
+        /// 查询密码
+        /// </summary>
         public string Password
         {
             get
@@ -119,6 +132,9 @@ namespace MQAPI
                 m_Password = value;
             }
         }
+        /// <summary>
+        /// 数据包版本号
+        /// </summary>
         public int SJBBH
         {
             get
@@ -133,6 +149,7 @@ namespace MQAPI
         /// <summary>
         /// The step number is set by the caller; nothing here increments it or checks it against
         /// earlier steps.
+        /// 审批步骤号
         /// </summary>
         public int SPBZH
         {
@@ -167,6 +184,9 @@ namespace MQAPI
                 m_SPSXZXBH = value;
             }
         }
+        /// <summary>
+        /// 原系统业务流水号
+        /// </summary>
         public string YXTYWLSH
         {
             get
@@ -178,6 +198,9 @@ namespace MQAPI
                 m_YXTYWLSH = value;
             }
         }
+        /// <summary>
+        /// 审批环节代码
+        /// </summary>
         public string SPHJDM
         {
             get
@@ -189,6 +212,9 @@ namespace MQAPI
                 m_SPHJDM = value;
             }
         }
+        /// <summary>
+        /// 审批环节名称
+        /// </summary>
         public string SPHJMC
         {
             get
@@ -200,6 +226,9 @@ namespace MQAPI
                 m_SPHJMC = value;
             }
         }
+        /// <summary>
+        /// 审批人姓名
+        /// </summary>
         public string SPRXM
         {
             get
@@ -211,6 +240,9 @@ namespace MQAPI
                 m_SPRXM = value;
             }
         }
+        /// <summary>
+        /// 审批人职务代码
+        /// </summary>
         public string SPRZWDM
         {
             get
@@ -222,6 +254,9 @@ namespace MQAPI
                 m_SPRZWDM = value;
             }
         }
+        /// <summary>
+        /// 审批人职务名称
+        /// </summary>
         public string SPRZWMC
         {
             get
@@ -233,6 +268,9 @@ namespace MQAPI
                 m_SPRZWMC = value;
             }
         }
+        /// <summary>
+        /// 审批意见
+        /// </summary>
         public string SPYJ
         {
             set
@@ -244,6 +282,9 @@ namespace MQAPI
                 return m_SPYJ;
             }
         }
+        /// <summary>
+        /// 审批时间
+        /// </summary>
         public DateTime SPSJ
         {
             set
@@ -256,6 +297,9 @@ namespace MQAPI
             }
         }
         // 批号点
+        /// <summary>
+        /// 审批环节代码
+        /// </summary>
         public string PHD
         {
             set
@@ -267,6 +311,9 @@ namespace MQAPI
                 return m_PHD;
             }
         }
+        /// <summary>
+        /// 备注
+        /// </summary>
         public string BZ
         {
             get
@@ -280,6 +327,7 @@ namespace MQAPI
         }
         /// <summary>
         /// The spare strings default to null and BYZDD to DateTime.MinValue.
+        /// 备用字符型字段A
         /// </summary>
         public string BYZDA
         {
@@ -292,6 +340,9 @@ namespace MQAPI
                 return m_BYZDA;
             }
         }
+        /// <summary>
+        /// 备用字符型字段B
+        /// </summary>
         public string BYZDB
         {
             get
@@ -303,6 +354,9 @@ namespace MQAPI
                 m_BYZDB = value;
             }
         }
+        /// <summary>
+        /// 备用字符型字段C
+        /// </summary>
         public string BYZDC
         {
             get
@@ -314,6 +368,9 @@ namespace MQAPI
                 m_BYZDC = value;
             }
         }
+        /// <summary>
+        /// 备用日期型字段D
+        /// </summary>
         public DateTime BYZDD
         {
             get

@@ -14,7 +14,7 @@ namespace MQAPI
     /// though the public property names stay the same.
     /// </summary>
     [Serializable]
-    public class SupplyOB
+    public partial class SupplyOB
     {
         private string m_SourceNode; //节点标识
         private string m_DestinationNode; //目的节点标识:目的节点标识
@@ -53,6 +53,7 @@ namespace MQAPI
         /// <summary>
         /// No property has validation, so empty and null strings are both accepted and kept
         /// distinct.
+        /// 源节点
         /// </summary>
         public string SourceNode
         {
@@ -65,6 +66,9 @@ namespace MQAPI
                 m_SourceNode = value;
             }
         }
+        /// <summary>
+        /// 目标节点
+        /// </summary>
         public string DestinationNode
         {
             get
@@ -76,6 +80,9 @@ namespace MQAPI
                 m_DestinationNode = value;
             }
         }
+        /// <summary>
+        /// 事项编码
+        /// </summary>
         public string SXBM
         {
             get
@@ -87,6 +94,9 @@ namespace MQAPI
                 m_SXBM = value;
             }
         }
+        /// <summary>
+        /// 统一查询号码
+        /// </summary>
         public string SerialNO
         {
             get
@@ -98,6 +108,9 @@ namespace MQAPI
                 m_SerialNO = value;
             }
         }
+        /// <summary>
+        /// 查询密码
+        /// </summary>
         public string Password
         {
             get
@@ -109,6 +122,9 @@ namespace MQAPI
                 m_Password = value;
             }
         }
+        /// <summary>
+        /// 数据包版本号
+        /// </summary>
         public int SJBBH
         {
             get
@@ -142,6 +158,9 @@ namespace MQAPI
                 m_SPSXZXBH = value;
             }
         }
+        /// <summary>
+        /// 原系统业务流水号
+        /// </summary>
         public string YXTYWLSH
         {
             get
@@ -153,6 +172,9 @@ namespace MQAPI
                 m_YXTYWLSH = value;
             }
         }
+        /// <summary>
+        /// 补交告知发出人
+        /// </summary>
         public string BJGZFCR
         {
             get
@@ -164,6 +186,9 @@ namespace MQAPI
                 m_BJGZFCR = value;
             }
         }
+        /// <summary>
+        /// 补交告知原因
+        /// </summary>
         public string BJGZYY
         {
             get
@@ -178,6 +203,7 @@ namespace MQAPI
         /// <summary>
         /// There is no length limit or splitting; the text is returned exactly as set, line breaks
         /// included.
+        /// 补交材料告知清单
         /// </summary>
         public string BJCLGZQD
         {
@@ -190,6 +216,9 @@ namespace MQAPI
                 m_BJCLGZQD = value;
             }
         }
+        /// <summary>
+        /// 补交告知时间
+        /// </summary>
         public DateTime BJGZSJ
         {
             set
@@ -202,6 +231,9 @@ namespace MQAPI
             }
         }
         // 批号点
+        /// <summary>
+        /// 审批环节代码
+        /// </summary>
         public string PHD
         {
             set
@@ -213,6 +245,9 @@ namespace MQAPI
                 return m_PHD;
             }
         }
+        /// <summary>
+        /// 备注
+        /// </summary>
         public string BZ
         {
             get
@@ -224,6 +259,9 @@ namespace MQAPI
                 m_BZ = value;
             }
         }
+        /// <summary>
+        /// 备用字符型字段A
+        /// </summary>
         public string BYZDA
         {
             set
@@ -235,6 +273,9 @@ namespace MQAPI
                 return m_BYZDA;
             }
         }
+        /// <summary>
+        /// 备用字符型字段B
+        /// </summary>
         public string BYZDB
         {
             get
@@ -246,6 +287,9 @@ namespace MQAPI
                 m_BYZDB = value;
             }
         }
+        /// <summary>
+        /// 备用字符型字段C
+        /// </summary>
         public string BYZDC
         {
             get
@@ -257,6 +301,9 @@ namespace MQAPI
                 m_BYZDC = value;
             }
         }
+        /// <summary>
+        /// 备用日期型字段D
+        /// </summary>
         public DateTime BYZDD
         {
             get

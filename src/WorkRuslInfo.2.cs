@@ -11,7 +11,7 @@ using System;
 namespace MQAPI
 {
     [Serializable]
-    public class WorkRuslInfo
+    public partial class WorkRuslInfo
     {
         /// <summary>
         /// Only four of the nine shared header fields appear here: both nodes and the two serial
@@ -65,6 +65,7 @@ namespace MQAPI
         /// <summary>
         /// Properties hold no logic, so the defaults are the field defaults: null strings, 0 for
         /// FFJGLX and DateTime.MinValue for the two dates.
+        /// 源节点
         /// </summary>
         public string SourceNode
         {
@@ -77,6 +78,9 @@ namespace MQAPI
                 m_SourceNode = value;
             }
         }
+        /// <summary>
+        /// 目标节点
+        /// </summary>
         public string DestinationNode
         {
             get
@@ -88,6 +92,9 @@ namespace MQAPI
                 m_DestinationNode = value;
             }
         }
+        /// <summary>
+        /// 统一查询号码
+        /// </summary>
         public string SerialNO
         {
             get
@@ -99,6 +106,9 @@ namespace MQAPI
                 m_SerialNO = value;
             }
         }
+        /// <summary>
+        /// 原系统业务流水号
+        /// </summary>
         public string YXTYWLSH
         {
             get
@@ -110,6 +120,9 @@ namespace MQAPI
                 m_YXTYWLSH = value;
             }
         }
+        /// <summary>
+        /// 证件/批文编号
+        /// </summary>
         public string ZJHPWBH
         {
             get
@@ -121,6 +134,9 @@ namespace MQAPI
                 m_ZJHPWBH = value;
             }
         }
+        /// <summary>
+        /// 证件/批文名称
+        /// </summary>
         public string ZJHPWMC
         {
             get
@@ -132,6 +148,9 @@ namespace MQAPI
                 m_ZJHPWMC = value;
             }
         }
+        /// <summary>
+        /// 证件/批文有效期限
+        /// </summary>
         public string ZJHPWYXQX
         {
             get
@@ -143,6 +162,9 @@ namespace MQAPI
                 m_ZJHPWYXQX = value;
             }
         }
+        /// <summary>
+        /// 申请企业名称
+        /// </summary>
         public string SQQYMC
         {
             get
@@ -154,6 +176,9 @@ namespace MQAPI
                 m_SQQYMC = value;
             }
         }
+        /// <summary>
+        /// 申请企业地址
+        /// </summary>
         public string SQQYDZ
         {
             get
@@ -165,6 +190,9 @@ namespace MQAPI
                 m_SQQYDZ = value;
             }
         }
+        /// <summary>
+        /// 法定代表人
+        /// </summary>
         public string FDDBR
         {
             get
@@ -176,6 +204,9 @@ namespace MQAPI
                 m_FDDBR = value;
             }
         }
+        /// <summary>
+        /// 发放机关组织机构代码
+        /// </summary>
         public string FFJGZZJGDM
         {
             get
@@ -187,6 +218,9 @@ namespace MQAPI
                 m_FFJGZZJGDM = value;
             }
         }
+        /// <summary>
+        /// 发放机关名称
+        /// </summary>
         public string FFJGJGMC
         {
             get
@@ -198,6 +232,9 @@ namespace MQAPI
                 m_FFJGJGMC = value;
             }
         }
+        /// <summary>
+        /// 发放时间
+        /// </summary>
         public DateTime FFSJ
         {
             set
@@ -211,6 +248,7 @@ namespace MQAPI
         }
         /// <summary>
         /// No range check: assigning 6 or -1 is stored and read back as is.
+        /// 发放机关类型
         /// </summary>
         public int FFJGLX
         {
@@ -223,6 +261,9 @@ namespace MQAPI
                 return m_FFJGLX;
             }
         }
+        /// <summary>
+        /// 结果具体内容
+        /// </summary>
         public string JGJTNR
         {
             get
@@ -234,6 +275,9 @@ namespace MQAPI
                 m_JGJTNR = value;
             }
         }
+        /// <summary>
+        /// 发证/盖章单位
+        /// </summary>
         public string FZDW
         {
             get
@@ -247,6 +291,7 @@ namespace MQAPI
         }
         /// <summary>
         /// The getter returns the stored array itself, so a caller that edits it edits this record.
+        /// 证照扫描件
         /// </summary>
         public byte[] ZZST
         {
@@ -259,6 +304,9 @@ namespace MQAPI
                 return m_ZZST;
             }
         }
+        /// <summary>
+        /// 备注
+        /// </summary>
         public string BZ
         {
             get
@@ -270,6 +318,9 @@ namespace MQAPI
                 m_BZ = value;
             }
         }
+        /// <summary>
+        /// 备用字符型字段A
+        /// </summary>
         public string BYZDA
         {
             set
@@ -281,6 +332,9 @@ namespace MQAPI
                 return m_BYZDA;
             }
         }
+        /// <summary>
+        /// 备用字符型字段B
+        /// </summary>
         public string BYZDB
         {
             get
@@ -292,6 +346,9 @@ namespace MQAPI
                 m_BYZDB = value;
             }
         }
+        /// <summary>
+        /// 备用字符型字段C
+        /// </summary>
         public string BYZDC
         {
             get
@@ -303,6 +360,9 @@ namespace MQAPI
                 m_BYZDC = value;
             }
         }
+        /// <summary>
+        /// 备用日期型字段D
+        /// </summary>
         public DateTime BYZDD
         {
             get
