@@ -1629,6 +1629,7 @@ namespace MQAPI
             vo.SourceNode = SourceNode;  //源节点
             vo.DestinationNode = DestinationNode;   //目标节点
             vo.SerialNO = SerialNO;         //统一查询号
+            vo.YXTYWLSH = YXTYWLSH;       //原系统业务流水号
             vo.ZJHPWBH = ZJHPWBH;       //证件/批文编码
             vo.ZJHPWMC = ZJHPWMC;           //证件/批文名称
             vo.ZJHPWYXQX = ZJHPWYXQX;         //证件/批文有效期限
