@@ -11,6 +11,7 @@ namespace MQAPI
         public String formInXmlStr()
         {
             IsOk = false;
+            XmlStr = "";
             String statusName = "huoqu", count;
             if (statusName.Length > 0)
             {

@@ -14,7 +14,7 @@ namespace MQAPI
         static RaltafenErr RaltafenErr = null;
 
         static int MaxListNumber = 0;
-        static String strDate = DateTime.Now.Date.ToString();
+        static String strDate = DateTime.Now.Date.ToLongDateString();
         static System.IO.StreamWriter iStream = null;
         static string sendString = "";
         static string uniqueCoding = "";
@@ -34,7 +34,7 @@ namespace MQAPI
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (!this.isDisposed)
+            if (!this.isDisposed && iStream != null)
             {
                 iStream.Close();
             }
@@ -51,6 +51,11 @@ namespace MQAPI
         {
             string propertiesPath = strPath + "\\conf\\dc-client.properties";
             strPath += "\\MQAPILog\\VOA\\";
+            if (iStream != null)
+            {
+                iStream.Close();
+                iStream = null;
+            }
 
             if (!System.IO.Directory.Exists(strPath))
             {
@@ -189,8 +194,11 @@ namespace MQAPI
                     sendString = Convert.ToString(MaxListNumber) + "|" + dateNow + "|" + uniqueCoding;
                     MaxListNumber++;
 
-                    iStream.WriteLine(sendString);
-                    iStream.Flush();
+                    if (iStream != null)
+                    {
+                        iStream.WriteLine(sendString);
+                        iStream.Flush();
+                    }
                     strTemp = sendString;
                 }
                 else
@@ -198,13 +206,17 @@ namespace MQAPI
                     //如果不相等 则计算之前一天的总流量 并将数据发送都政务办
                     MQAPIDateNumber(sendString);
                     //关闭文件流
-                    iStream.Close();
+                    if (iStream != null)
+                        iStream.Close();
                     MaxListNumber = 0;
                     //重新初始化数据
                     MQAPIOB.InitNumber(stPath);
                     sendString = MaxListNumber + "|" + dateNow + "|" + uniqueCoding;
-                    iStream.WriteLine(sendString);
-                    iStream.Flush();
+                    if (iStream != null)
+                    {
+                        iStream.WriteLine(sendString);
+                        iStream.Flush();
+                    }
 
                     MaxListNumber++;
                     strTemp = sendString;
@@ -268,8 +280,14 @@ namespace MQAPI
             message.SubjectName = "委局最大流水号";
             message.SubjectCode = "MaxNumber";
 
-            client.Send(message);
-            client.Dispose();
+            try
+            {
+                client.Send(message);
+            }
+            finally
+            {
+                client.Dispose();
+            }
         }
 
         /// <summary>
@@ -296,8 +314,14 @@ namespace MQAPI
             message.SubjectName = "委局当前使用版本";
             message.SubjectCode = "Version";
 
-            client.Send(message);
-            client.Dispose();
+            try
+            {
+                client.Send(message);
+            }
+            finally
+            {
+                client.Dispose();
+            }
         }
 
         /// <summary>
@@ -411,12 +435,12 @@ namespace MQAPI
             string strdest = "";
 
             // 必填字段为空检查
-            if ((SQRHSQDW != null) && (SQRHSQDW.Length == 0))
+            if ((SQRHSQDW == null) || (SQRHSQDW.Length == 0))
             {
                 strdest += "申请人或申请单位为空！  ";
             }
 
-            if ((SQRXM != null) && (SQRXM.Length == 0))
+            if ((SQRXM == null) || (SQRXM.Length == 0))
             {
                 strdest += "申请人姓名为空！  ";
             }
@@ -426,17 +450,17 @@ namespace MQAPI
                 strdest += "网上提交时间为空！  ";
             }
 
-            if ((WSTXCLQD != null) && (WSTXCLQD.Length == 0))
+            if ((WSTXCLQD == null) || (WSTXCLQD.Length == 0))
             {
                 strdest += "网上填写材料清单为空！  ";
             }
 
-            if ((HZBH != null) && (HZBH.Length == 0))
+            if ((HZBH == null) || (HZBH.Length == 0))
             {
                 strdest += "回执编号为空！  ";
             }
 
-            if ((SQRSJ != null) && (SQRSJ.Length == 0) && (SQRDH != null) && (SQRDH.Length == 0))
+            if (((SQRSJ == null) || (SQRSJ.Length == 0)) && ((SQRDH == null) || (SQRDH.Length == 0)))
             {
                 strdest += "申请人电话和申请人电话必须有一个不为空！  ";
             }
@@ -624,7 +648,7 @@ namespace MQAPI
             DataCheck(ref strdest, TJFS, 1, "提交方式");
 
 
-            if ((SLZLQD != null) && (SLZLQD.Length == 0))
+            if ((SLZLQD == null) || (SLZLQD.Length == 0))
             {
                 strdest += "受理资料清单为空！  ";
             }
@@ -642,7 +666,7 @@ namespace MQAPI
 
 
 
-            if ((SQDWLXDH != null) && (SQDWLXDH.Length == 0) && (SQDWJBRSJ != null) && (SQDWJBRSJ.Length == 0))
+            if (((SQDWLXDH == null) || (SQDWLXDH.Length == 0)) && ((SQDWJBRSJ == null) || (SQDWJBRSJ.Length == 0)))
             {
                 strdest += "申请单位联系电话和申请单位经办人手机必须有一个不为空！";
             }
@@ -2173,7 +2197,7 @@ namespace MQAPI
                 message.Properties.Add("SPSXZXBH", SPSXZXBH);
                 message.Properties.Add("YXTYWLSH", YXTYWLSH);
                 message.Properties.Add("SPSXMC", SPSXMC);
-                message.Properties.Add("GDBLSX", int.Parse(GDBLSX.ToString()));
+                message.Properties.Add("GDBLSX", decimal.ToInt32(GDBLSX));
                 message.Properties.Add("GDBLSXDW", GDBLSXDW);
                 message.Properties.Add("GDSF", GDSF);
                 message.Properties.Add("XMMC", XMMC);
@@ -2208,7 +2232,7 @@ namespace MQAPI
                 {
                     String extren = "";
                     String fname = string.Empty;
-                    while (myReaderFujian.Read())
+                    while (myReaderFujian != null && myReaderFujian.Read())
                     {
                         fname = myReaderFujian["fujian_name"] as string;
                         extren = myReaderFujian["fujian_category"] as string;
@@ -2220,6 +2244,7 @@ namespace MQAPI
                 }
                 catch (Exception ex)
                 {
+                    return 2;
                 }
 
 
@@ -2287,7 +2312,7 @@ namespace MQAPI
                 {
                     String extren = "";
                     String fname = string.Empty;
-                    while (myReaderFujian.Read())
+                    while (myReaderFujian != null && myReaderFujian.Read())
                     {
 
                         //取文件名信息
@@ -2302,7 +2327,7 @@ namespace MQAPI
                         message.Attachments.Add(attachment);
                     }
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { return 2; }
 
                 //下面实例化对象，并对其属性进行赋值操作
                 message.Properties.Add("SerialNO", sl.SerialNO);

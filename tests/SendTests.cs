@@ -352,7 +352,8 @@ public class SendTests
         return set;
     }
 
-    private static IDataReader Attachments()
+    // With contentMissing the second row's file content is null, as a database hands it back.
+    private static IDataReader Attachments(bool contentMissing = false)
     {
         DataTable table = new DataTable();
         table.Columns.Add("fujian_name");
@@ -360,7 +361,7 @@ public class SendTests
         table.Columns.Add("filecontent", typeof(byte[]));
         table.Columns.Add("fujian_title");
         table.Rows.Add("plan", "pdf", new byte[] { 7, 8 }, "规划图");
-        table.Rows.Add("form", "doc", new byte[] { 9 }, "申请表");
+        table.Rows.Add("form", "doc", contentMissing ? (object)DBNull.Value : new byte[] { 9 }, "申请表");
         return table.CreateDataReader();
     }
 
@@ -380,16 +381,29 @@ public class SendTests
         return message;
     }
 
+    // An attachment row that can't be read fails the whole send with 2: nothing goes out.
+    private void NotSent(Func<int> send)
+    {
+        int before = install.Outbox().Count;
+        Assert.Equal(2, send());
+        Assert.Equal(before, install.Outbox().Count);
+    }
+
     [Fact]
     public void FormAccept_FieldForm_SendsACompositeToTheNodeInTheDataSet()
     {
-        CompositeMessage message = SentComposite(api.FormAccept("NODE01", "ZHENGWUBAN", "SN-F1", "pw", 1, "SX001",
-            "SX001-01", "YW-F1", "事项", 20m, "G", "不收费", "项目", "320100", "320100", "申请单位", "经办人",
-            "025-1", "", "a@b.c", "12345678-9", "受理机关", "办理人", "GH01", "地点", When, "HZ1", "清单", "1", "",
-            "1", "PHD1", "备注", "A", "B", "C", When, Extensions(), Attachments()), "SN-F1");
+        Func<decimal, IDataReader, int> send = (limit, attachments) => api.FormAccept("NODE01", "ZHENGWUBAN",
+            "SN-F1", "pw", 1, "SX001", "SX001-01", "YW-F1", "事项", limit, "G", "不收费", "项目", "320100", "320100",
+            "申请单位", "经办人", "025-1", "", "a@b.c", "12345678-9", "受理机关", "办理人", "GH01", "地点", When, "HZ1",
+            "清单", "1", "", "1", "PHD1", "备注", "A", "B", "C", When, Extensions(), attachments);
+        CompositeMessage message = SentComposite(send(20m, Attachments()), "SN-F1");
         Assert.Equal("SX001-01", message.Properties["SPSXZXBH"]);
         Assert.Equal(20, message.Properties["GDBLSX"]);
         Assert.Equal(When, message.Properties["SLSJ"]);
+
+        // A time limit read from a decimal column carries its scale.
+        Assert.Equal(20, SentComposite(send(20.00m, Attachments()), "SN-F1").Properties["GDBLSX"]);
+        NotSent(() => send(20m, Attachments(true)));
     }
 
     [Fact]
@@ -399,6 +413,8 @@ public class SendTests
         CompositeMessage message = SentComposite(api.FormAccept(sl, Extensions(), Attachments()), "SN-F2");
         Assert.Equal("YW-F2", message.Properties["YXTYWLSH"]);
         Assert.Equal("项目", message.Properties["XMMC"]);
+
+        NotSent(() => api.FormAccept(sl, Extensions(), Attachments(true)));
 
         sl.SerialNO = "";
         Refused(() => api.FormAccept(sl, Extensions(), Attachments()), "统一查询号码为空！");
