@@ -21,8 +21,7 @@ namespace MQAPI
     {
         /// <summary>
         /// BlockOB, CompleteOB, SupplyOB, ResumeOB and WSSB open with these same nine header fields
-        /// of the same types; SubmitOB adds a step number and WorkRuslInfo keeps only the two nodes
-        /// and the two serial numbers.
+        /// of the same types; SubmitOB adds a step number and WorkRuslInfo has no type numbers.
         /// </summary>
         private string m_SourceNode; //节点标识
         private string m_DestinationNode; //目的节点标识:目的节点标识

@@ -1,10 +1,11 @@
 /*
- * Holds a funds-supervision record. It has node and serial header fields, then the funds or goods
- * number, name and validity, the applying company's name and address, its legal representative,
- * and the issuing body's code, name and type. It also has the issue time, the supervision details,
- * the certifying unit, a byte array and remarks. Unlike the other record classes it has no item
- * code, password, version or type numbers. Every property passes straight through to its field,
- * and [Serializable] makes those fields the serialized form.
+ * Holds a work-result record. It has node and serial header fields, then the certificate or
+ * approval number, name and validity, the applying company's name and address, its legal
+ * representative, and the issuing body's code, name and type. It also has the issue time, the
+ * result details, the certifying unit, a byte array and remarks. Its item code, password and
+ * version are public fields in WorkRuslInfo.cs, and unlike the other record classes it has no type
+ * numbers. Every property passes straight through to its field, and [Serializable] makes those
+ * fields the serialized form.
  */
 using System;
 
@@ -14,8 +15,8 @@ namespace MQAPI
     public partial class WorkRuslInfo
     {
         /// <summary>
-        /// Only four of the nine shared header fields appear here: both nodes and the two serial
-        /// numbers.
+        /// Only four of the nine shared header fields are properties here: both nodes and the two
+        /// serial numbers.
         /// </summary>
         private string m_SourceNode; //节点标识
         private string m_DestinationNode; //目的节点标识:目的节点标识
