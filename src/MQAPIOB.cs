@@ -155,7 +155,6 @@ namespace MQAPI
             {
                 try
                 {
-                    stPath = strPath;
                     Version("ZHENGWUBAN", MQAPIOB.version);
                 }
                 catch (Exception ex)
@@ -2337,7 +2336,7 @@ namespace MQAPI
                 message.Properties.Add("SPSXZXBH", sl.SPSXZXBH);
                 message.Properties.Add("YXTYWLSH", sl.YXTYWLSH);
                 message.Properties.Add("SPSXMC", sl.SPSXMC);
-                message.Properties.Add("GDBLSX", int.Parse(sl.GDBLSX.ToString()));
+                message.Properties.Add("GDBLSX", sl.GDBLSX);
                 message.Properties.Add("GDBLSXDW", sl.GDBLSXDW);
                 message.Properties.Add("GDSF", sl.GDSF);
                 message.Properties.Add("XMMC", sl.XMMC);
