@@ -15,7 +15,7 @@ namespace MQAPI
 
         static int MaxListNumber = 0;
         static String strDate = DateTime.Now.Date.ToLongDateString();
-        static System.IO.StreamWriter iStream = null;
+        static System.IO.StreamWriter serialWriter = null;
         static string sendString = "";
         static string uniqueCoding = "";
 
@@ -34,9 +34,9 @@ namespace MQAPI
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (!this.isDisposed && iStream != null)
+            if (!this.isDisposed && serialWriter != null)
             {
-                iStream.Close();
+                serialWriter.Close();
             }
 
             this.isDisposed = true;
@@ -51,10 +51,10 @@ namespace MQAPI
         {
             string propertiesPath = strPath + "\\conf\\dc-client.properties";
             strPath += "\\MQAPILog\\VOA\\";
-            if (iStream != null)
+            if (serialWriter != null)
             {
-                iStream.Close();
-                iStream = null;
+                serialWriter.Close();
+                serialWriter = null;
             }
 
             if (!System.IO.Directory.Exists(strPath))
@@ -113,7 +113,7 @@ namespace MQAPI
                             break;
                         }
                         System.IO.FileStream fileStream = new System.IO.FileStream(file, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-                        iStream = new System.IO.StreamWriter(fileStream);
+                        serialWriter = new System.IO.StreamWriter(fileStream);
 
                         String[] temp = tempString.Split('|');
 
@@ -126,7 +126,7 @@ namespace MQAPI
                     String path = strPath + System.DateTime.Now.Date.ToLongDateString() + ".txt";
                     System.IO.FileStream fileStream = System.IO.File.Create(path);
                     fileStream.Close();
-                    iStream = System.IO.File.AppendText(path);
+                    serialWriter = System.IO.File.AppendText(path);
                     MaxListNumber = 0;
                 }
             }
@@ -193,10 +193,10 @@ namespace MQAPI
                     sendString = Convert.ToString(MaxListNumber) + "|" + dateNow + "|" + uniqueCoding;
                     MaxListNumber++;
 
-                    if (iStream != null)
+                    if (serialWriter != null)
                     {
-                        iStream.WriteLine(sendString);
-                        iStream.Flush();
+                        serialWriter.WriteLine(sendString);
+                        serialWriter.Flush();
                     }
                     strTemp = sendString;
                 }
@@ -205,16 +205,16 @@ namespace MQAPI
                     //如果不相等 则计算之前一天的总流量 并将数据发送都政务办
                     MQAPIDateNumber(sendString);
                     //关闭文件流
-                    if (iStream != null)
-                        iStream.Close();
+                    if (serialWriter != null)
+                        serialWriter.Close();
                     MaxListNumber = 0;
                     //重新初始化数据
                     MQAPIOB.InitNumber(stPath);
                     sendString = MaxListNumber + "|" + dateNow + "|" + uniqueCoding;
-                    if (iStream != null)
+                    if (serialWriter != null)
                     {
-                        iStream.WriteLine(sendString);
-                        iStream.Flush();
+                        serialWriter.WriteLine(sendString);
+                        serialWriter.Flush();
                     }
 
                     MaxListNumber++;
@@ -299,16 +299,16 @@ namespace MQAPI
             Client client = new Client(stPath);
             client.open();
 
-            MQAPIVersion MaxNumber = new MQAPIVersion();
-            MaxNumber.DateTime = DateTime.Now;
-            MaxNumber.Version = version;
-            MaxNumber.Type = ".net";
-            MaxNumber.SourceNode = client.SourceNode;  //源节点
+            MQAPIVersion versionInfo = new MQAPIVersion();
+            versionInfo.DateTime = DateTime.Now;
+            versionInfo.Version = version;
+            versionInfo.Type = ".net";
+            versionInfo.SourceNode = client.SourceNode;  //源节点
 
             Gov.Datacenter.Messages.ObjectMessage message = client.CreateObjectMessage();
             message.DestinationNode = destination;
 
-            message.Object = MaxNumber;
+            message.Object = versionInfo;
             message.BizTime = DateTime.Now;
             message.SubjectName = "委局当前使用版本";
             message.SubjectCode = "Version";
@@ -2229,14 +2229,14 @@ namespace MQAPI
 
                 try
                 {
-                    String extren = "";
+                    String extension = "";
                     String fname = string.Empty;
                     while (myReaderFujian != null && myReaderFujian.Read())
                     {
                         fname = myReaderFujian["fujian_name"] as string;
-                        extren = myReaderFujian["fujian_category"] as string;
+                        extension = myReaderFujian["fujian_category"] as string;
                         byte[] b = (byte[])myReaderFujian["filecontent"];
-                        Gov.Datacenter.Messages.Attachment attachment = new Gov.Datacenter.Messages.Attachment(b, fname, "." + extren);
+                        Gov.Datacenter.Messages.Attachment attachment = new Gov.Datacenter.Messages.Attachment(b, fname, "." + extension);
                         attachment.FileProperties.Add("fujian_title", myReaderFujian["fujian_title"] as string);
                         message.Attachments.Add(attachment);
                     }
@@ -2309,7 +2309,7 @@ namespace MQAPI
 
                 try
                 {
-                    String extren = "";
+                    String extension = "";
                     String fname = string.Empty;
                     while (myReaderFujian != null && myReaderFujian.Read())
                     {
@@ -2317,11 +2317,11 @@ namespace MQAPI
                         //取文件名信息
                         fname = myReaderFujian["fujian_name"] as string;
                         //取文件类型信息
-                        extren = myReaderFujian["fujian_category"] as string;
+                        extension = myReaderFujian["fujian_category"] as string;
                         //取文件内容
                         byte[] b = (byte[])myReaderFujian["filecontent"];
                         //将文件名与文件类型组合
-                        Gov.Datacenter.Messages.Attachment attachment = new Gov.Datacenter.Messages.Attachment(b, fname, "." + extren);
+                        Gov.Datacenter.Messages.Attachment attachment = new Gov.Datacenter.Messages.Attachment(b, fname, "." + extension);
                         attachment.FileProperties.Add("fujian_title", myReaderFujian["fujian_title"] as string);
                         message.Attachments.Add(attachment);
                     }
