@@ -1,4 +1,4 @@
-// Job 17 (the field checks alone) and job 18 (a record as XML), with the rules the sends rest on.
+// The field checks alone and a record as XML, with the rules the sends rest on.
 using System;
 using MQAPI;
 using Xunit;

@@ -1,4 +1,4 @@
-// Jobs 19-22: the error and info logs, one message sent by hand, and the data folder.
+// The error and info logs, one message sent by hand, and the data folder.
 using System;
 using System.IO;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Jobs 5-16: each send in its field form (which builds the record) and its class form (which
+// Each send in its field form (which builds the record) and its class form (which
 // sends the caller's object), and the field check that refuses with 3 and logs its reason.
 using System;
 using System.Data;

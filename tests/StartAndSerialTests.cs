@@ -1,4 +1,4 @@
-// Jobs 1-4 and 23: start, daily serial numbers, version and daily-total reports, shut down.
+// Start, daily serial numbers, version and daily-total reports, shut down.
 using System;
 using System.IO;
 using System.Linq;
